@@ -1,0 +1,537 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace BayernFlora
+{
+    public partial class FormBayernFlora : Form
+    {
+        private void listBoxTaxa_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (listBoxTaxa.SelectedItem != null)
+            {
+                DataRowView R = (DataRowView)listBoxTaxa.SelectedItem;
+                int UnitID = -1;
+                if (int.TryParse(R["IdentificationUnitID"].ToString(), out UnitID))
+                    if (UnitID.ToString() != Connection.IdentificationUnitID() || this.dataSetFund.CollectionSpecimen.Rows.Count == 0)
+                    {
+                        Connection.setUnitID(UnitID);
+                        FillFund();
+                        groupBoxDetails.Text = R["DisplayText"].ToString().Replace("|", "  ");
+                        if (this.lastIdentificationBindingSource.Current != null)
+                        {
+                            DataRowView Current = (DataRowView)this.lastIdentificationBindingSource.Current;
+                            if (!Current["LinkToBIB"].Equals(DBNull.Value) && Current["LinkToBIB"].ToString().Length > 0)
+                            {
+                                string TaxNr = Current["LinkToBIB"].ToString();
+                                TaxNr = TaxNr.Substring(TaxNr.LastIndexOf("=") + 1);
+                                groupBoxDetails.Text += "  (taxnr: " + TaxNr + ")";
+                            }
+                        }
+                    }
+                groupBoxNeueBestimmung.Enabled = !Connection.IsReadOnly();
+                groupBoxNeuerStatus.Enabled = !Connection.IsReadOnly();
+            }
+        }
+
+        private void comboBoxNewIdent_DropDown(object sender, EventArgs e)
+        {
+            comboBoxNewIdent.DataSource = Connection.Taxa(comboBoxNewIdent.Text);
+            comboBoxNewIdent.DisplayMember = "TaxonName";
+            comboBoxNewIdent.ValueMember = "NameURI";
+        }
+
+        private void buttonNewIdent_Click(object sender, EventArgs e)
+        {
+            if (comboBoxNewIdent.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte ein Taxon aus der Liste wählen");
+                return;
+            }
+            NeueBestimmung(Connection.IdentificationUnitID());
+            Suchen(true);
+        }
+
+        private void buttonNewIdentForAll_Click(object sender, EventArgs e)
+        {
+            if (comboBoxNewIdent.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte ein Taxon aus der Liste wählen");
+                return;
+            }
+            if (listBoxTaxa.DataSource == null || (listBoxTaxa.DataSource != null && ((DataTable)listBoxTaxa.DataSource).Rows.Count == 0))
+            {
+                MessageBox.Show("Keine Funde ausgewählt");
+                return;
+            }
+            foreach (DataRowView R in listBoxTaxa.SelectedItems)
+                NeueBestimmung(R["IdentificationUnitID"].ToString());
+            Suchen(true);
+        }
+
+        /// <summary>
+        /// New identifications for selected specimen
+        /// </summary>
+        /// <param name="UnitID"></param>
+        private void NeueBestimmung(string UnitID)
+        {
+            DataRowView R = (DataRowView)comboBoxNewIdent.SelectedItem;
+            string TaxonName = R["TaxonName"].ToString().Replace("'", "''");
+            string NameURI = R["NameURI"].ToString().Replace("'", "''");
+            string Notes = BestimmungsNotes.Replace("'", "''");
+            if (textBoxNewIdentNotes.Text.Length > 0)
+                Notes += "; " + textBoxNewIdentNotes.Text.Replace("'", "''");
+            string Responsible = textBoxNewIdentifier.Text;
+                
+            string SQL = "DECLARE @UnitID int; set @UnitID =" + UnitID + "; " +
+                "DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); " +
+                "DECLARE @Sequence smallint; set @Sequence = (select TOP 1 IdentificationSequence + 1 from Identification U where IdentificationUnitID = @UnitID order by IdentificationSequence desc); " +
+                "INSERT INTO Identification " +
+                "(CollectionSpecimenID, IdentificationUnitID, IdentificationSequence, " +
+                "IdentificationDate, IdentificationDay, IdentificationMonth, IdentificationYear, TaxonomicName, NameURI, IdentificationCategory, Notes, ResponsibleName) " +
+                "VALUES(@ID, @UnitID, @Sequence, " +
+                "GETDATE(), DAY(GETDATE()), MONTH(GETDATE()), YEAR(GETDATE()), " +
+                "'" + TaxonName + "', '" + NameURI + "', 'expert assignment', '" + Notes + "', '" + Responsible.Replace("'", "''") + "') ";
+            Connection.ExecuteSQL(SQL);
+        }
+
+        private void comboBoxStatusNeu_DropDown(object sender, EventArgs e)
+        {
+            if (comboBoxStatusNeu.DataSource == null)
+            {
+                DataTable dt = new DataTable();
+                System.Data.SqlClient.SqlDataAdapter ad = new System.Data.SqlClient.SqlDataAdapter("SELECT " +
+                    " AnalysisResult, DisplayText + case when [Description] <> '' then '   = ' + [Description] else '' end AS DisplayText" +
+                    " FROM AnalysisResult" +
+                    " WHERE(AnalysisID = 2)" +
+                    " AND AnalysisResult IN('-', '+', '2', '3', '4', '5', '6', '7', '8', '9', '99', 'D', 'E', 'I', 'K', 'U', 'Z')" +
+                    " ORDER BY AnalysisResult", Connection.ConnectionString());
+                ad.Fill(dt);
+                comboBoxStatusNeu.DataSource = dt;
+                comboBoxStatusNeu.DisplayMember = "DisplayText";
+                comboBoxStatusNeu.ValueMember = "AnalysisResult";
+            }
+        }
+
+        private void buttonStatusNeu_Click(object sender, EventArgs e)
+        {
+            if (comboBoxStatusNeu.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte einen Status aus der Liste auswählen");
+                return;
+            }
+            NeuerStatus(Connection.IdentificationUnitID());
+            Suchen(true);
+        }
+
+        private void buttonStatusNeuAlle_Click(object sender, EventArgs e)
+        {
+            if (comboBoxStatusNeu.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte einen Status aus der Liste auswählen");
+                return;
+            }
+            if (listBoxTaxa.DataSource == null || (listBoxTaxa.DataSource != null && ((DataTable)listBoxTaxa.DataSource).Rows.Count == 0))
+            {
+                MessageBox.Show("Keine Funde ausgewählt");
+                return;
+            }
+            foreach (DataRowView R in listBoxTaxa.SelectedItems)
+                NeuerStatus(R["IdentificationUnitID"].ToString());
+            Suchen(true);
+        }
+
+        /// <summary>
+        /// Write new status for selected specimen
+        /// </summary>
+        /// <param name="UnitID"></param>
+        private void NeuerStatus(string UnitID)
+        {
+            if (comboBoxStatusNeu.SelectedItem == null)
+                return;
+            DataRowView R = (DataRowView)comboBoxStatusNeu.SelectedItem;
+            string Status = R["AnalysisResult"].ToString();
+            Status = Status.Replace("'", "''");
+            string Notes = StatusNotes;
+            if (textBoxStatusNeuNotes.Text.Length > 0)
+                Notes += "; " + textBoxStatusNeuNotes.Text;
+            string User = Connection.UserName().Replace("'", "''");
+            string AgentURI = "";
+            if (this.comboBoxStatusNeuResponsible.DataSource != null && this.comboBoxStatusNeuResponsible.SelectedItem != null)
+            {
+                DataRowView Rr = (DataRowView)this.comboBoxStatusNeuResponsible.SelectedItem;
+                if (Rr[0].ToString().Length > 0)
+                {
+                    User = Rr[0].ToString().Replace("'", "''");
+                    AgentURI = Rr[1].ToString().Replace("'", "''");
+                }
+            }
+
+            string SQL = "DECLARE @UnitID int; set @UnitID = " + UnitID + "; " +
+                "DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); " +
+                "DECLARE @Nr varchar(10); set @Nr = (select TOP 1 SUBSTRING(AnalysisNumber, 1, 1) from IdentificationUnitAnalysis where IdentificationUnitID = @UnitID and AnalysisID = 2 order by AnalysisNumber desc);  " +
+                "if (@Nr is null) begin set @Nr = '1'; end; " +
+                "if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; " +
+                "INSERT INTO IdentificationUnitAnalysis " +
+                "(CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, " +
+                "AnalysisResult, ResponsibleName, ResponsibleAgentURI, AnalysisDate, Notes) " +
+                "VALUES(@ID, @UnitID, 2, @Nr, N'" + Status + "', '" + User + "', '" + AgentURI + "', convert(nvarchar(10), GETDATE(), 23), N'" + Notes.Replace("'", "''") + "') ";
+
+            Connection.ExecuteSQL(SQL);
+        }
+
+        private void comboBoxStatusNeuResponsible_DropDown(object sender, EventArgs e)
+        {
+            if (this.comboBoxStatusNeuResponsible.DataSource == null)
+            {
+                this.Cursor = Cursors.WaitCursor;
+                try
+                {
+                    string SQL = "SELECT '' AS ResponsibleName, '' AS ResponsibleAgentURI " +
+                        "UNION SELECT DISTINCT ResponsibleName, a.ResponsibleAgentURI " +
+                        "FROM IdentificationUnitAnalysis AS a " +
+                        "WHERE (AnalysisID = 2) AND (ResponsibleAgentURI LIKE 'http://agents.example/Agents_BayernFlora/%') AND ResponsibleName <> '' " +
+                        "ORDER BY ResponsibleName";
+                    DataTable dt = new DataTable();
+                    DiversityWorkbench.FormFunctions.SqlFillTable(SQL, ref dt, "");
+                    this.comboBoxStatusNeuResponsible.DataSource = dt;
+                    this.comboBoxStatusNeuResponsible.DisplayMember = "ResponsibleName";
+                    this.comboBoxStatusNeuResponsible.ValueMember = "ResponsibleAgentURI";
+                }
+                catch (System.Exception ex)
+                {
+                    DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                }
+                this.Cursor = Cursors.Default;
+            }
+        }
+
+        private void setStatusResponsibleVisibility(bool IsVisible)
+        {
+            this.comboBoxStatusNeuResponsible.Visible = IsVisible;
+            this.labelStatusNeuResponsible.Visible = IsVisible;
+        }
+
+        private void linkLabelLinkToBiB_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(this.linkLabelLinkToBiB.Text);
+            }
+            catch (System.Exception)
+            {
+            }
+        }
+
+        private void buttonInfo_Click(object sender, EventArgs e)
+        {
+            FormAbout f = new FormAbout();
+            f.ShowDialog();
+        }
+
+        private void buttonSippen_Click(object sender, EventArgs e)
+        {
+            Export.FormExport f = new Export.FormExport();
+            f.ShowDialog();
+        }
+
+        private void buttonExportTaxa_Click(object sender, EventArgs e)
+        {
+            Export.FormExportAnalogListe f = new Export.FormExportAnalogListe();
+            f.ShowDialog();
+        }
+
+        private void buttonWartung_Click(object sender, EventArgs e)
+        {
+            Wartung.FormWartung f = new Wartung.FormWartung();
+            f.ShowDialog();
+        }
+
+        private DataTable DtMap()
+        {
+            _DtMap = new DataTable();
+
+            string Taxa = "";
+            foreach (string TaxonName in _TaxaURIs)
+            {
+                if (Taxa.Length > 0)
+                    Taxa += ", ";
+                Taxa += "'" + TaxonName.Replace("'", "''") + "'";
+            }
+            string Query = "SELECT  DISTINCT " +
+                "cast(cast(case when [A1_E].[CollectionEndYear] is null then [A1_E].[CollectionYear] else " +
+                "case when [A1_E].[CollectionYear] is null then [A1_E].[CollectionEndYear] " +
+                "else ([A1_E].[CollectionYear] + [A1_E].[CollectionEndYear] )/2 " +
+                "end end as int) as varchar(4)) AS [AverageYear], " +
+                "cast([A1_E].[CollectionYear] as varchar(4)) AS [CollectionYear], cast([A1_E].[CollectionEndYear] as varchar(4)) AS [CollectionEndYear], " +
+                "[A1_E].[LocalityDescription], " +
+                "case when len([A2_EL].[Location2]) = 0 then NULL else [A2_EL].Location1 + '/' + substring([A2_EL].[Location2], 1, 1) end AS [TK25_Quad], " +
+                "C0_S.CollectionSpecimenID AS [SpecimenID], C2_E.ExternalDatasourceName AS [Projekt], D1_A.CollectorsName AS [Kartierer], E0_U.Notes AS [Bemerkung], " +
+                "E1_IL.TaxonomicName AS [letzte_Bestimmung], E1_IL.NameURI,  E2_UA.AnalysisResult AS [letzter_Status] " +
+                "FROM[CollectionEvent] AS A1_E " +
+                "INNER JOIN[CollectionEventLocalisation] AS A2_EL ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = '3'  " +
+                "INNER JOIN[CollectionSpecimen] AS C0_S ON C0_S.CollectionEventID = A1_E.CollectionEventID " +
+                "INNER JOIN[CollectionProject] AS C1_P ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "LEFT OUTER JOIN[CollectionExternalDatasource] AS C2_E ON C2_E.ExternalDatasourceID = C0_S.ExternalDatasourceID " +
+                "LEFT OUTER JOIN[CollectionAgent] AS D1_A ON D1_A.CollectionSpecimenID = C0_S.CollectionSpecimenID AND  exists (select* from [CollectionAgent] F where D1_A.CollectionSpecimenID = F.CollectionSpecimenID group by F.CollectionSpecimenID having D1_A.CollectorsSequence = min(f.CollectorsSequence) and D1_A.CollectorsName = min(f.CollectorsName)) " +
+                "INNER JOIN[IdentificationUnit] AS E0_U ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "LEFT OUTER JOIN [Identification] AS E1_IL ON E1_IL.CollectionSpecimenID = E0_U.CollectionSpecimenID AND E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND exists (select* from [dbo].[Identification] L where E1_IL.CollectionSpecimenID = L.CollectionSpecimenID and E1_IL.IdentificationUnitID = L.IdentificationUnitID group by L.CollectionSpecimenID, L.IdentificationUnitID having E1_IL.IdentificationSequence = max(L.IdentificationSequence)) " +
+                "LEFT OUTER JOIN[IdentificationUnitAnalysis] AS E2_UA ON E2_UA.CollectionSpecimenID = E0_U.CollectionSpecimenID AND E2_UA.IdentificationUnitID = E0_U.IdentificationUnitID AND  exists(select* from [dbo].[IdentificationUnitAnalysis] L where E2_UA.CollectionSpecimenID = L.CollectionSpecimenID and E2_UA.IdentificationUnitID = L.IdentificationUnitID and E2_UA.AnalysisID = L.AnalysisID group by L.CollectionSpecimenID, L.IdentificationUnitID, L.AnalysisID having E2_UA.AnalysisNumber = max(L.AnalysisNumber))   AND E2_UA.AnalysisID = '2'  " +
+                "WHERE C1_P.ProjectID = " + Connection.ProjectID() + " AND E1_IL.[NameURI] IN (" + Taxa + ") ";
+            if (this.comboBoxTK.Text != null && this.comboBoxTK.Text.Length > 0)
+                Query += " AND A2_EL.Location1 = '" + this.comboBoxTK.Text.Replace("'", "''") + "' ";
+            if (this.comboBoxStatus.Text != null && this.comboBoxStatus.Text.Length > 0)
+                if (this.comboBoxStatus.Text == "MISSING")
+                    Query += " AND E2_UA.AnalysisResult IS NULL ";
+                else
+                    Query += " AND E2_UA.AnalysisResult = '" + this.comboBoxStatus.Text.Replace("'", "''") + "' ";
+
+            Query += "ORDER BY [SpecimenID]" ;
+
+
+            Connection.FillTableWithDefaultConnection(Query, 0, _DtMap);
+
+
+            return _DtMap;
+        }
+
+        private void buttonSpreadsheetMap_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Karte Map = new Karte();
+                int columnCollector = -1;
+                int ColumnYear = 4;
+                int columnEndyear = 11;
+                int columnCounter = 0;
+                Map.Sheet().SetDT(this.DtMap());
+
+                Dictionary<string, string> ColumnsAndHeaders = new Dictionary<string, string>();
+                ColumnsAndHeaders.Add("letzte_Bestimmung", "Letzte Bestimmung des Taxon       ");
+                ColumnsAndHeaders.Add("letzter_Status", "Status");
+                ColumnsAndHeaders.Add("CollectionYear", "von ");
+                ColumnsAndHeaders.Add("CollectionEndYear", "bis ");
+                ColumnsAndHeaders.Add("LocalityDescription", "Fundort                      ");
+                ColumnsAndHeaders.Add("Kartierer", "Kartierer            ");
+                ColumnsAndHeaders.Add("Projekt", "Projekt                           ");
+                ColumnsAndHeaders.Add("Bemerkung", "Bemerkung                             ");
+                List<WpfSamplingPlotPage.GeoObject> Objects = Map.Map().GeoObjectsFiltered(columnCollector, ColumnYear, columnEndyear, columnCounter, Map.Sheet(), true, DiversityWorkbench.Spreadsheet.Map.MapType.Symbol, ColumnsAndHeaders);
+                if (Objects.Count == 0)
+                {
+                    MessageBox.Show("No objects for display in a map are defined so far");
+                    return;
+                }
+                if (Map.Sheet().GeographyColorColumn.Length == 0 || Map.Sheet().GeographyColorTableAlias.Length == 0)
+                    if (MessageBox.Show("No colors have been defined so far. Do you want to define colors for the symbols?", "Missing colors", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        return;
+                if (Map.Sheet().GeographySymbolColumn.Length == 0 || Map.Sheet().GeographySymbolTableAlias.Length == 0)
+                    if (MessageBox.Show("No symbols have been defined so far. Do you want to define symbols shown in the map?", "Missing symbols", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                        return;
+                DiversityWorkbench.FormGeography F = new DiversityWorkbench.FormGeography(Objects, Map.Sheet().GeographyMap, this.comboBoxTaxon.Text, DiversityWorkbench.FormGeography.ViewMode.Map);
+                F.ShowFrame(false);
+                F.ShowInTaskbar = true;
+                F.Show();
+            }
+            catch (System.Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+            }
+        }
+
+        private void buttonMapColor_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("available in upcoming version");
+        }
+
+        private void buttonMapLegende_Click(object sender, EventArgs e)
+        {
+            Karte Map = new Karte();
+            Map.SortMapSymbols();
+            DiversityWorkbench.Spreadsheet.FormMapLegend F = new DiversityWorkbench.Spreadsheet.FormMapLegend("Status", Map.Sheet().MapSymbols(), "Jahr", Map.Sheet().MapColors());
+            F.Show();
+        }
+
+        #region Falsche Bestimmung korrigieren
+
+        private void comboBoxFalscheBestimmungKorrigierenBestimmung_DropDown(object sender, EventArgs e)
+        {
+            comboBoxFalscheBestimmungKorrigierenBestimmung.DataSource = Connection.Taxa(comboBoxFalscheBestimmungKorrigierenBestimmung.Text);
+            comboBoxFalscheBestimmungKorrigierenBestimmung.DisplayMember = "TaxonName";
+            comboBoxFalscheBestimmungKorrigierenBestimmung.ValueMember = "NameURI";
+        }
+
+        private void comboBoxFalscheBestimmungKorrigierenStatus_DropDown(object sender, EventArgs e)
+        {
+            if (comboBoxFalscheBestimmungKorrigierenStatus.DataSource == null)
+            {
+                DataTable dt = new DataTable();
+                System.Data.SqlClient.SqlDataAdapter ad = new System.Data.SqlClient.SqlDataAdapter("SELECT " +
+                    " AnalysisResult, DisplayText" +
+                    " FROM AnalysisResult" +
+                    " WHERE(AnalysisID = 2)" +
+                    " AND AnalysisResult IN('-', '+', '2', '3', '4', '5', '6', '7', '8', '9', '99', 'D', 'E', 'I', 'K', 'U', 'Z')" +
+                    " ORDER BY AnalysisResult", Connection.ConnectionString());
+                ad.Fill(dt);
+                comboBoxFalscheBestimmungKorrigierenStatus.DataSource = dt;
+                comboBoxFalscheBestimmungKorrigierenStatus.DisplayMember = "DisplayText";
+                comboBoxFalscheBestimmungKorrigierenStatus.ValueMember = "AnalysisResult";
+            }
+        }
+
+        private void buttonFalscheBestimmungKorrigierenEintragen_Click(object sender, EventArgs e)
+        {
+            if (comboBoxFalscheBestimmungKorrigierenBestimmung.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte ein Taxon aus der Liste wählen");
+                return;
+            }
+            if (comboBoxFalscheBestimmungKorrigierenStatus.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte einen Status aus der Liste auswählen");
+                return;
+            }
+            if (FalscheBestimmungKorrigieren(Connection.IdentificationUnitID()))
+                Suchen(true);
+        }
+
+        private void buttonFalscheBestimmungKorrigierenFuerAusgewaehlte_Click(object sender, EventArgs e)
+        {
+            if (comboBoxFalscheBestimmungKorrigierenBestimmung.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte ein Taxon aus der Liste wählen");
+                return;
+            }
+            if (comboBoxFalscheBestimmungKorrigierenStatus.SelectedItem == null)
+            {
+                MessageBox.Show("Bitte einen Status aus der Liste auswählen");
+                return;
+            }
+            if (listBoxTaxa.DataSource == null || (listBoxTaxa.DataSource != null && ((DataTable)listBoxTaxa.DataSource).Rows.Count == 0))
+            {
+                MessageBox.Show("Keine Funde ausgewählt");
+                return;
+            }
+            bool IsOK = true;
+            foreach (DataRowView R in listBoxTaxa.SelectedItems)
+                if (!FalscheBestimmungKorrigieren(R["IdentificationUnitID"].ToString()))
+                    IsOK = false;
+            if (IsOK)
+                Suchen(true);
+        }
+
+        private bool FalscheBestimmungKorrigieren(string UnitID)
+        {
+            MessageBox.Show("available in upcoming version");
+            return false;
+        }
+        #endregion
+
+        private void buttonDatensatzKopieren_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Wollen sie den aktuellen Datensatz kopieren?", "Kopie anlegen", MessageBoxButtons.OKCancel) == DialogResult.OK)
+            {
+                string Remark = "";
+                DiversityWorkbench.FormGetString FRemark = new DiversityWorkbench.FormGetString("Anmerkung zur Kopie", "Wollen sie eine Anmerkung zur Kopie machen?", "", null);
+                FRemark.ShowDialog();
+                if (FRemark.DialogResult == DialogResult.OK && FRemark.String.Length > 0) Remark = FRemark.String;
+                int UnitID = 0;
+                if (int.TryParse(Connection.IdentificationUnitID(), out UnitID))
+                {
+                    FormKopieren F = new FormKopieren(UnitID, Remark);
+                    F.ShowDialog();
+                    buttonSuche.Enabled = true;
+
+                }
+                else MessageBox.Show("Nichts ausgewählt");
+            }
+        }
+
+        private void buttonLiteratur_Click(object sender, EventArgs e)
+        {
+            Export.FormExportPublikation F = new Export.FormExportPublikation();
+            F.ShowDialog();
+        }
+
+        private void buttonQualifier_Click(object sender, EventArgs e)
+        {
+            DataTable dtQualifier = new DataTable();
+            string SQL = "SELECT Code FROM CollIdentificationQualifier_Enum WHERE Code IN ('cf. sp.',  'cf. gen.') ORDER BY Code";
+            string LastIdentificationQualifier = this.dataSetFund.LastIdentification.Rows[0]["IdentificationQualifier"].ToString();
+            Connection.FillTable(SQL, dtQualifier, false);
+            DiversityWorkbench.FormGetStringFromList FQualifier = new DiversityWorkbench.FormGetStringFromList(dtQualifier, "Code", "Code", "Qualifier", "Bitte Qualifier auswählen", LastIdentificationQualifier, false, true, false, null);
+            FQualifier.StartPosition = FormStartPosition.CenterParent;
+            FQualifier.TopMost = true;
+            FQualifier.ShowDialog();
+            if (FQualifier.DialogResult == DialogResult.OK && FQualifier.SelectedValue != LastIdentificationQualifier)
+            {
+                SQL = "UPDATE I SET IdentificationQualifier = '" + FQualifier.SelectedValue + "' " +
+                     " FROM Identification I " +
+                     " WHERE I.IdentificationUnitID = " + this.dataSetFund.LastIdentification.Rows[0]["IdentificationUnitID"].ToString() +
+                     " AND I.IdentificationSequence = " + this.dataSetFund.LastIdentification.Rows[0]["IdentificationSequence"].ToString();
+                if (Connection.ExecuteSQL(SQL))
+                    this.FillFund();
+            }
+        }
+
+        private void buttonExportSuche_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataTable dt = this.ExportSuche();
+                if (dt.Rows.Count > 0)
+                {
+                    DiversityWorkbench.Forms.FormTableContent F = new DiversityWorkbench.Forms.FormTableContent("Export " + this.comboBoxProject.Text,
+                        "Export von Daten aus " + this.comboBoxProject.Text, dt, true);
+                    F.setIcon(global::BayernFlora.Properties.Resources.BayernFlora);
+                    F.ShowDialog();
+                }
+                else MessageBox.Show("Export failed");
+            }
+            catch (System.Exception ex)
+            {
+                DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+            }            
+        }
+
+        private DataTable ExportSuche()
+        {
+            DataTable dt = new DataTable("Suche_" + this.comboBoxProject.Text.Replace(" ", "_"));
+            if (this.UnitIDs().Any())
+            {
+                try
+                {
+                    Connection.FillTable(this.SqlExportQuery(), dt, false);
+                }
+                catch (System.Exception ex)
+                {
+                    DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                }
+            }
+            return dt;
+        }
+
+        private List<int> UnitIDs()
+        {
+            List<int> IDs = new List<int>();
+            if (this.listBoxTaxa.DataSource != null)
+                try
+                {
+                    foreach (DataRow R in ((DataTable)this.listBoxTaxa.DataSource).Rows)
+                    {
+                        int UnitID;
+                        if (int.TryParse(R["IdentificationUnitID"].ToString(), out UnitID))
+                            if (!IDs.Contains(UnitID))
+                                IDs.Add(UnitID);
+                    }
+                }
+                catch (System.Exception ex)
+                {
+                    DiversityWorkbench.ExceptionHandling.WriteToErrorLogFile(ex);
+                }
+            return IDs;
+        }
+    }
+}
