@@ -9,6 +9,284 @@ namespace BayernFlora
 {
     public partial class FormBayernFlora : Form
     {
+        /// <summary>
+        /// The NameURIs the search and the map look for
+        /// </summary>
+        private List<string> _TaxaURIs = new List<string>();
+        private DataTable _DtMap;
+
+        public FormBayernFlora()
+        {
+            InitializeComponent();
+        }
+
+        private string BestimmungsNotes { get { return "Neue Bestimmung mit BayernFlora von " + Connection.UserName(); } }
+
+        private string StatusNotes { get { return "Neuer Status mit BayernFlora von " + Connection.UserName(); } }
+
+        #region Start, Projekt, Ende
+
+        private void FormBayernFlora_Load(object sender, EventArgs e)
+        {
+            if (!Connection.Connect())
+            {
+                this.Close();
+                return;
+            }
+            labelTest.Visible = Connection.IsTestDatabase();
+            FillProjects();
+            numericUpDownFontSize.Value = Math.Max(numericUpDownFontSize.Minimum, Math.Min(numericUpDownFontSize.Maximum, Properties.Settings.Default.FontSize));
+            Connection.setTimeout(Properties.Settings.Default.Timeout);
+        }
+
+        /// <summary>
+        /// The projects of the login
+        /// </summary>
+        private void FillProjects()
+        {
+            DataTable dt = new DataTable();
+            Connection.FillTable("SELECT P.ProjectID, P.Project FROM ProjectProxy P INNER JOIN ProjectUser U ON U.ProjectID = P.ProjectID " +
+                "WHERE U.LoginName = USER_NAME() ORDER BY P.Project", dt, true);
+            comboBoxProject.DataSource = dt;
+            comboBoxProject.DisplayMember = "Project";
+            comboBoxProject.ValueMember = "ProjectID";
+            comboBoxProject.SelectedIndex = -1;
+        }
+
+        private void comboBoxProject_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            if (comboBoxProject.SelectedValue == null)
+                return;
+            Connection.setProjectID((int)comboBoxProject.SelectedValue);
+            bool CanEdit = !Connection.IsReadOnly();
+            buttonWartung.Visible = CanEdit;
+            buttonLiteratur.Visible = CanEdit;
+            setStatusResponsibleVisibility(CanEdit);
+            comboBoxTK.DataSource = null;
+            comboBoxStatus.DataSource = null;
+            setSearchEnabled();
+        }
+
+        private void labelTest_Click(object sender, EventArgs e)
+        {
+            Connection.UseProductionDatabase();
+            if (!Connection.Connect())
+                return;
+            labelTest.Visible = false;
+            FillProjects();
+        }
+
+        private void numericUpDownFontSize_ValueChanged(object sender, EventArgs e)
+        {
+            listBoxTaxa.Font = new System.Drawing.Font(listBoxTaxa.Font.FontFamily, (float)numericUpDownFontSize.Value);
+        }
+
+        private void FormBayernFlora_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            Properties.Settings.Default.FontSize = (int)numericUpDownFontSize.Value;
+            Properties.Settings.Default.Timeout = Connection.Timeout;
+            Properties.Settings.Default.Save();
+        }
+
+        #endregion
+
+        #region Suche
+
+        private void setSearchEnabled()
+        {
+            buttonSuche.Enabled = Connection.ProjectID() >= 0 && _TaxaURIs.Count > 0;
+        }
+
+        private void comboBoxTaxon_DropDown(object sender, EventArgs e)
+        {
+            comboBoxTaxon.DataSource = Connection.Taxa(comboBoxTaxon.Text);
+            comboBoxTaxon.DisplayMember = "TaxonName";
+            comboBoxTaxon.ValueMember = "NameURI";
+        }
+
+        private void comboBoxTaxon_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            setTaxaURIs();
+        }
+
+        private void checkBoxSynonyms_CheckedChanged(object sender, EventArgs e)
+        {
+            setTaxaURIs();
+        }
+
+        private void checkBoxHierarchy_CheckedChanged(object sender, EventArgs e)
+        {
+            setTaxaURIs();
+        }
+
+        /// <summary>
+        /// The chosen name, with "Synonyme" the names with the same accepted name, with "Untergeordnete Taxa" the names below (all levels)
+        /// </summary>
+        private void setTaxaURIs()
+        {
+            _TaxaURIs.Clear();
+            if (comboBoxTaxon.SelectedValue != null)
+            {
+                DataTable Taxa = Connection.TaxonList();
+                DataRow[] Chosen = Taxa.Select("NameURI = '" + comboBoxTaxon.SelectedValue.ToString().Replace("'", "''") + "'");
+                if (Chosen.Length > 0)
+                {
+                    List<int> NameIDs = new List<int>();
+                    AddSippe(Connection.Sippen(Taxa), (int)Chosen[0]["NameID"], NameIDs);
+                    foreach (DataRow R in Taxa.Rows)
+                        if (NameIDs.Contains((int)R["NameID"]))
+                            _TaxaURIs.Add(R["NameURI"].ToString());
+                }
+            }
+            setSearchEnabled();
+        }
+
+        private void AddSippe(Dictionary<int, Sippe> Sippen, int NameID, List<int> NameIDs)
+        {
+            if (NameIDs.Contains(NameID))
+                return;
+            NameIDs.Add(NameID);
+            Sippe S = Sippen[NameID];
+            if (checkBoxSynonyms.Checked)
+                foreach (Sippe Synonym in Sippen.Values)
+                    if (Synonym.AcceptedNameID == S.AcceptedNameID)
+                        AddSippe(Sippen, Synonym.NameID, NameIDs);
+            if (checkBoxHierarchy.Checked)
+                foreach (int Sub in S.SubNameIDs)
+                    AddSippe(Sippen, Sub, NameIDs);
+        }
+
+        private void comboBoxTK_DropDown(object sender, EventArgs e)
+        {
+            if (comboBoxTK.DataSource == null)
+            {
+                DataTable dt = new DataTable();
+                Connection.FillTable("SELECT '' AS TK UNION SELECT DISTINCT L.Location1 FROM CollectionEventLocalisation L " +
+                    "INNER JOIN CollectionSpecimen S ON S.CollectionEventID = L.CollectionEventID " +
+                    "INNER JOIN CollectionProject P ON P.CollectionSpecimenID = S.CollectionSpecimenID " +
+                    "WHERE L.LocalisationSystemID = 3 AND P.ProjectID = " + Connection.ProjectID() + " ORDER BY TK", dt, false);
+                comboBoxTK.DataSource = dt;
+                comboBoxTK.DisplayMember = "TK";
+            }
+        }
+
+        private void comboBoxTK_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            setSearchEnabled();
+        }
+
+        private void comboBoxStatus_DropDown(object sender, EventArgs e)
+        {
+            if (comboBoxStatus.DataSource == null)
+            {
+                DataTable dt = new DataTable();
+                dt.Columns.Add("AnalysisResult");
+                dt.Rows.Add("");
+                dt.Rows.Add("MISSING");
+                Connection.FillTable("SELECT AnalysisResult FROM AnalysisResult WHERE AnalysisID = 2 ORDER BY AnalysisResult", dt, false);
+                comboBoxStatus.DataSource = dt;
+                comboBoxStatus.DisplayMember = "AnalysisResult";
+            }
+        }
+
+        private void comboBoxStatus_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            setSearchEnabled();
+        }
+
+        private void buttonSuche_Click(object sender, EventArgs e)
+        {
+            Suchen(false);
+        }
+
+        /// <summary>
+        /// The finds of the project whose last identification is one of the chosen taxa, filtered by TK and status as in DtMap()
+        /// </summary>
+        /// <param name="KeepSelection">if the current find stays selected</param>
+        private void Suchen(bool KeepSelection)
+        {
+            string Current = Connection.IdentificationUnitID();
+            string Taxa = "";
+            foreach (string NameURI in _TaxaURIs)
+            {
+                if (Taxa.Length > 0)
+                    Taxa += ", ";
+                Taxa += "'" + NameURI.Replace("'", "''") + "'";
+            }
+            string SQL = "SELECT E0_U.IdentificationUnitID, A2_EL.Location1 + '/' + ISNULL(A2_EL.Location2, '') + '|' + " +
+                "ISNULL(CAST(A1_E.CollectionYear AS varchar(4)), '') + '|' + ISNULL(E2_UA.AnalysisResult, '') + '|' + E1_IL.TaxonomicName AS DisplayText " +
+                "FROM CollectionEvent AS A1_E " +
+                "INNER JOIN CollectionEventLocalisation AS A2_EL ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = 3 " +
+                "INNER JOIN CollectionSpecimen AS C0_S ON C0_S.CollectionEventID = A1_E.CollectionEventID " +
+                "INNER JOIN CollectionProject AS C1_P ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "INNER JOIN IdentificationUnit AS E0_U ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "INNER JOIN Identification AS E1_IL ON E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND E1_IL.IdentificationSequence = " +
+                "(SELECT MAX(L.IdentificationSequence) FROM Identification L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID) " +
+                "LEFT OUTER JOIN IdentificationUnitAnalysis AS E2_UA ON E2_UA.IdentificationUnitID = E0_U.IdentificationUnitID AND E2_UA.AnalysisID = 2 AND E2_UA.AnalysisNumber = " +
+                "(SELECT MAX(L.AnalysisNumber) FROM IdentificationUnitAnalysis L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID AND L.AnalysisID = 2) " +
+                "WHERE C1_P.ProjectID = " + Connection.ProjectID() + " AND E1_IL.NameURI IN (" + Taxa + ") ";
+            if (this.comboBoxTK.Text != null && this.comboBoxTK.Text.Length > 0)
+                SQL += " AND A2_EL.Location1 = '" + this.comboBoxTK.Text.Replace("'", "''") + "' ";
+            if (this.comboBoxStatus.Text != null && this.comboBoxStatus.Text.Length > 0)
+                if (this.comboBoxStatus.Text == "MISSING")
+                    SQL += " AND E2_UA.AnalysisResult IS NULL ";
+                else
+                    SQL += " AND E2_UA.AnalysisResult = '" + this.comboBoxStatus.Text.Replace("'", "''") + "' ";
+            SQL += "ORDER BY DisplayText";
+            DataTable dt = new DataTable();
+            if (_TaxaURIs.Count > 0)
+                Connection.FillTable(SQL, dt, true);
+            listBoxTaxa.DataSource = dt;
+            listBoxTaxa.DisplayMember = "DisplayText";
+            listBoxTaxa.ValueMember = "IdentificationUnitID";
+            labelResult.Text = dt.Rows.Count.ToString() + " Funde";
+            buttonSpreadsheetMap.Enabled = dt.Rows.Count > 0;
+            buttonSuche.Enabled = false;
+            if (KeepSelection)
+            {
+                listBoxTaxa.ClearSelected();
+                for (int i = 0; i < dt.Rows.Count; i++)
+                    if (dt.Rows[i]["IdentificationUnitID"].ToString() == Current)
+                        listBoxTaxa.SelectedIndex = i;
+                if (listBoxTaxa.SelectedIndex > -1)
+                    FillFund();
+            }
+        }
+
+        /// <summary>
+        /// The details of the current find
+        /// </summary>
+        private void FillFund()
+        {
+            int UnitID = int.Parse(Connection.IdentificationUnitID());
+            collectionEventTableAdapter.Fill(dataSetFund.CollectionEvent, UnitID);
+            collectionSpecimenTableAdapter.Fill(dataSetFund.CollectionSpecimen, UnitID);
+            collectionSpecimenReferenceTableAdapter.Fill(dataSetFund.CollectionSpecimenReference, UnitID);
+            lastIdentificationTableAdapter.Fill(dataSetFund.LastIdentification, UnitID);
+            collectionTableAdapter.Fill(dataSetFund.Collection, UnitID);
+            identificationTableAdapter.Fill(dataSetFund.Identification, UnitID);
+            identificationUnitAnalysis1TableAdapter.Fill(dataSetFund.IdentificationUnitAnalysis1, UnitID);
+            identificationUnitAnalysisTableAdapter.Fill(dataSetFund.IdentificationUnitAnalysis, UnitID);
+            collectionAgentTableAdapter.Fill(dataSetFund.CollectionAgent, UnitID);
+            collectionEventLocalisationTableAdapter.Fill(dataSetFund.CollectionEventLocalisation, UnitID);
+            collectionEventLocalisationToponymTableAdapter.Fill(dataSetFund.CollectionEventLocalisationToponym, UnitID);
+            string Reason = dataSetFund.CollectionSpecimen.Rows.Count > 0 ? dataSetFund.CollectionSpecimen.Rows[0]["DataWithholdingReason"].ToString() : "";
+            labelDataWithhold.Text = "Daten gesperrt: " + Reason;
+            labelDataWithhold.Visible = Reason.Length > 0;
+            buttonDataWithhold.Visible = Reason.Length > 0;
+        }
+
+        private void buttonSpecimenReference_Click(object sender, EventArgs e)
+        {
+            string Titles = "";
+            foreach (DataRow R in dataSetFund.CollectionSpecimenReference.Rows)
+                Titles += R["ReferenceTitle"].ToString() + "\r\n";
+            DiversityWorkbench.FormEditText f = new DiversityWorkbench.FormEditText("Literatur", Titles, true);
+            f.ShowDialog();
+        }
+
+        #endregion
+
         private void listBoxTaxa_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listBoxTaxa.SelectedItem != null)

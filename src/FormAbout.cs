@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace BayernFlora
+{
+    public class FormAbout : Form
+    {
+        public FormAbout()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
