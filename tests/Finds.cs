@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace BayernFlora.Tests
@@ -30,7 +31,8 @@ namespace BayernFlora.Tests
             ComboBox box = Ui.Get<ComboBox>(form, "comboBox" + Combo);
             Ui.Raise(form, "comboBox" + Combo + "_DropDown");
             box.SelectedIndex = ((DataTable)box.DataSource).Rows.Cast<DataRow>().ToList().FindIndex(r => r[0].ToString() == Value);
-            Ui.Raise(form, "comboBox" + Combo + "_SelectionChangeCommitted");
+            if (form.GetType().GetMethod("comboBox" + Combo + "_SelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic) != null)
+                Ui.Raise(form, "comboBox" + Combo + "_SelectionChangeCommitted");
         }
 
         /// <summary>The IdentificationUnitIDs the search lists</summary>

@@ -113,6 +113,9 @@ public class TSqlBatch
             case DeleteStatement d:
                 _output.Count(NonQuery(Delete(d.DeleteSpecification) ?? Text(d)));
                 break;
+            case TruncateTableStatement t:
+                NonQuery(Text(t).TrimEnd().TrimEnd(';') + " RESTART IDENTITY");
+                break;
             default:
                 int count = NonQuery(Text(s));
                 if (s is InsertStatement) _output.Count(count);
