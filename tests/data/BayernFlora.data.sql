@@ -44,7 +44,7 @@ INSERT INTO CollectionEventLocalisation (CollectionEventID, LocalisationSystemID
  (5, 3, '7935', '1', '1/4 TK', NULL, NULL),
  (6, 3, '7935', '2', '1/4 TK', NULL, NULL),
  (7, 3, '7935', '3', '1/4 TK', NULL, NULL),
- (8, 3, '7935', '4', '1/4 TK', NULL, NULL),
+ (8, 3, '7935', '2', '1/4 TK', NULL, NULL),
  (9, 3, '7835', '2', '1/4 TK', NULL, NULL),
  (10, 3, '7935', '1', '1/4 TK', NULL, NULL),
  (11, 3, '7835', '', 'TK', NULL, NULL)
