@@ -60,18 +60,23 @@ namespace BayernFlora.Tests
         public static List<string> Answering(Action action, Func<Form, DialogResult> answer)
         {
             List<string> seen = new List<string>();
+            List<Form> answering = new List<Form>();
+            Exception failed = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !answering.Contains(f)).ToList())
                 {
+                    answering.Add(f);
                     seen.Add(f.Text + ": " + MessageText(f));
-                    f.DialogResult = answer(f);
+                    try { f.DialogResult = answer(f); }
+                    catch (Exception ex) { failed = failed ?? ex; f.DialogResult = DialogResult.Cancel; }
                 }
             };
             timer.Start();
             try { action(); }
             finally { timer.Stop(); timer.Dispose(); }
+            if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
             return seen;
         }
 

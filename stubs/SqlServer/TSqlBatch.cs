@@ -165,7 +165,9 @@ public class TSqlBatch
 
     bool Bool(BooleanExpression e)
     {
-        using var cmd = new NpgsqlCommand("SELECT CASE WHEN " + Text(e) + " THEN 1 ELSE 0 END", _pg);
+        // the syntax tree leaves EXISTS out of the predicate's tokens when it stands alone
+        string condition = e is ExistsPredicate && _tokens[e.FirstTokenIndex].TokenType != TSqlTokenType.Exists ? "EXISTS " + Text(e) : Text(e);
+        using var cmd = new NpgsqlCommand("SELECT CASE WHEN " + condition + " THEN 1 ELSE 0 END", _pg);
         return (int)Run(cmd, c => c.ExecuteScalar()) == 1;
     }
 
@@ -327,8 +329,28 @@ public class TSqlBatch
 
         void Edit(TSqlFragment f, Func<string> build) => _b._edits[f.FirstTokenIndex] = (f.LastTokenIndex, build);
 
+        class WindowOrders : TSqlFragmentVisitor
+        {
+            public readonly List<OrderByClause> Found = new();
+            public override void Visit(OverClause node) { if (node.OrderByClause != null) Found.Add(node.OrderByClause); }
+        }
+
         public override void Visit(QuerySpecification node)
         {
+            // SQL Server numbers the rows in the order the statement sorts them: a window ordered by the beginning of
+            // the statement's ORDER BY takes the rest of it too, so that ties come out the same
+            if (node.OrderByClause != null)
+            {
+                var windows = new WindowOrders();
+                foreach (var element in node.SelectElements) element.Accept(windows);
+                var order = node.OrderByClause.OrderByElements;
+                foreach (var window in windows.Found)
+                {
+                    var w = window.OrderByElements;
+                    if (w.Count < order.Count && w.Select((e, i) => _b.Text(e).ToLowerInvariant() == _b.Text(order[i]).ToLowerInvariant()).All(x => x))
+                        Edit(window, () => "ORDER BY " + string.Join(", ", order.Select(_b.Text)));
+                }
+            }
             if (node.TopRowFilter == null) return;
             var top = node.TopRowFilter;
             Edit(top, () => "");
