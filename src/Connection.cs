@@ -153,6 +153,27 @@ namespace BayernFlora
             return Sippen;
         }
 
+        /// <summary>
+        /// The finds of the current project with their last identification (aliases A1_E event, A2_EL TK25, C0_S specimen, E0_U unit, E1_IL identification)
+        /// </summary>
+        public static string Funde()
+        {
+            return "FROM CollectionEvent AS A1_E " +
+                "INNER JOIN CollectionEventLocalisation AS A2_EL ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = 3 " +
+                "INNER JOIN CollectionSpecimen AS C0_S ON C0_S.CollectionEventID = A1_E.CollectionEventID " +
+                "INNER JOIN CollectionProject AS C1_P ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "INNER JOIN IdentificationUnit AS E0_U ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
+                "INNER JOIN Identification AS E1_IL ON E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND E1_IL.IdentificationSequence = " +
+                "(SELECT MAX(L.IdentificationSequence) FROM Identification L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID) " +
+                "WHERE C1_P.ProjectID = " + _ProjectID + " ";
+        }
+
+        /// <summary>
+        /// The last status (AnalysisID 2) of the find E0_U
+        /// </summary>
+        public const string LetzterStatus = "(SELECT TOP 1 S.AnalysisResult FROM IdentificationUnitAnalysis S " +
+            "WHERE S.IdentificationUnitID = E0_U.IdentificationUnitID AND S.AnalysisID = 2 ORDER BY S.AnalysisNumber DESC)";
+
         public static bool ExecuteSQL(string SQL)
         {
             try

@@ -214,24 +214,15 @@ namespace BayernFlora
                 Taxa += "'" + NameURI.Replace("'", "''") + "'";
             }
             string SQL = "SELECT E0_U.IdentificationUnitID, A2_EL.Location1 + '/' + ISNULL(A2_EL.Location2, '') + '|' + " +
-                "ISNULL(CAST(A1_E.CollectionYear AS varchar(4)), '') + '|' + ISNULL(E2_UA.AnalysisResult, '') + '|' + E1_IL.TaxonomicName AS DisplayText " +
-                "FROM CollectionEvent AS A1_E " +
-                "INNER JOIN CollectionEventLocalisation AS A2_EL ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = 3 " +
-                "INNER JOIN CollectionSpecimen AS C0_S ON C0_S.CollectionEventID = A1_E.CollectionEventID " +
-                "INNER JOIN CollectionProject AS C1_P ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
-                "INNER JOIN IdentificationUnit AS E0_U ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
-                "INNER JOIN Identification AS E1_IL ON E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND E1_IL.IdentificationSequence = " +
-                "(SELECT MAX(L.IdentificationSequence) FROM Identification L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID) " +
-                "LEFT OUTER JOIN IdentificationUnitAnalysis AS E2_UA ON E2_UA.IdentificationUnitID = E0_U.IdentificationUnitID AND E2_UA.AnalysisID = 2 AND E2_UA.AnalysisNumber = " +
-                "(SELECT MAX(L.AnalysisNumber) FROM IdentificationUnitAnalysis L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID AND L.AnalysisID = 2) " +
-                "WHERE C1_P.ProjectID = " + Connection.ProjectID() + " AND E1_IL.NameURI IN (" + Taxa + ") ";
+                "ISNULL(CAST(A1_E.CollectionYear AS varchar(4)), '') + '|' + ISNULL(" + Connection.LetzterStatus + ", '') + '|' + E1_IL.TaxonomicName AS DisplayText " +
+                Connection.Funde() + "AND E1_IL.NameURI IN (" + Taxa + ") ";
             if (this.comboBoxTK.Text != null && this.comboBoxTK.Text.Length > 0)
                 SQL += " AND A2_EL.Location1 = '" + this.comboBoxTK.Text.Replace("'", "''") + "' ";
             if (this.comboBoxStatus.Text != null && this.comboBoxStatus.Text.Length > 0)
                 if (this.comboBoxStatus.Text == "MISSING")
-                    SQL += " AND E2_UA.AnalysisResult IS NULL ";
+                    SQL += " AND " + Connection.LetzterStatus + " IS NULL ";
                 else
-                    SQL += " AND E2_UA.AnalysisResult = '" + this.comboBoxStatus.Text.Replace("'", "''") + "' ";
+                    SQL += " AND " + Connection.LetzterStatus + " = '" + this.comboBoxStatus.Text.Replace("'", "''") + "' ";
             SQL += "ORDER BY DisplayText";
             DataTable dt = new DataTable();
             if (_TaxaURIs.Count > 0)

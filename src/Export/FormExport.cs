@@ -10,21 +10,6 @@ namespace BayernFlora.Export
     /// </summary>
     public class FormExport : DiversityWorkbench.Forms.FormTableContent
     {
-        /// <summary>
-        /// The finds of the current project with their last identification (aliases A1_E event, A2_EL TK25, C0_S specimen, E0_U unit, E1_IL identification)
-        /// </summary>
-        internal static string Funde()
-        {
-            return "FROM CollectionEvent AS A1_E " +
-                "INNER JOIN CollectionEventLocalisation AS A2_EL ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = 3 " +
-                "INNER JOIN CollectionSpecimen AS C0_S ON C0_S.CollectionEventID = A1_E.CollectionEventID " +
-                "INNER JOIN CollectionProject AS C1_P ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
-                "INNER JOIN IdentificationUnit AS E0_U ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID " +
-                "INNER JOIN Identification AS E1_IL ON E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND E1_IL.IdentificationSequence = " +
-                "(SELECT MAX(L.IdentificationSequence) FROM Identification L WHERE L.IdentificationUnitID = E0_U.IdentificationUnitID) " +
-                "WHERE C1_P.ProjectID = " + Connection.ProjectID() + " ";
-        }
-
         public FormExport() : base("Export - Sippen je Quadrant", "Sippen je TK25-Quadrant", Table(), true)
         {
             setIcon(Properties.Resources.BayernFlora);
@@ -34,7 +19,7 @@ namespace BayernFlora.Export
         {
             DataTable Finds = new DataTable();
             Connection.FillTable("SELECT A2_EL.Location1 + '/' + SUBSTRING(A2_EL.Location2, 1, 1) AS Quadrant, E1_IL.NameURI, E1_IL.TaxonomicName, " +
-                "ISNULL(A1_E.CollectionEndYear, A1_E.CollectionYear) AS Jahr " + Funde() + "AND LEN(A2_EL.Location2) > 0 ORDER BY Quadrant", Finds, true);
+                "ISNULL(A1_E.CollectionEndYear, A1_E.CollectionYear) AS Jahr " + Connection.Funde() + "AND LEN(A2_EL.Location2) > 0 ORDER BY Quadrant", Finds, true);
             DataTable Taxa = Connection.TaxonList();
             Dictionary<int, Sippe> Sippen = Connection.Sippen(Taxa);
             DataTable dt = new DataTable("Sippen_je_Quadrant");

@@ -15,7 +15,7 @@ namespace BayernFlora.Export
         public static DataTable Table()
         {
             DataTable dt = new DataTable("Taxa_wie_in_Liste");
-            Connection.FillTable("SELECT T.TaxonName AS Taxon, (SELECT COUNT(*) " + FormExport.Funde() + "AND E1_IL.NameURI = T.NameURI) AS Funde " +
+            Connection.FillTable("SELECT T.TaxonName AS Taxon, (SELECT COUNT(*) " + Connection.Funde() + "AND E1_IL.NameURI = T.NameURI) AS Funde " +
                 "FROM TaxonList T ORDER BY T.NameID", dt, true);
             return dt;
         }

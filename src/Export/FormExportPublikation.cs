@@ -16,9 +16,8 @@ namespace BayernFlora.Export
         {
             DataTable dt = new DataTable("Publikation");
             Connection.FillTable("SELECT E0_U.IdentificationUnitID, E1_IL.TaxonomicName AS Taxon, A2_EL.Location1 + '/' + ISNULL(A2_EL.Location2, '') AS TK25, " +
-                "A1_E.CollectionYear AS Jahr, A1_E.CollectionEndYear AS Jahr_bis, (SELECT TOP 1 S.AnalysisResult FROM IdentificationUnitAnalysis S " +
-                "WHERE S.IdentificationUnitID = E0_U.IdentificationUnitID AND S.AnalysisID = 2 ORDER BY S.AnalysisNumber DESC) AS Status " +
-                FormExport.Funde() + "AND ISNULL(C0_S.DataWithholdingReason, '') = '' ORDER BY Taxon, TK25", dt, true);
+                "A1_E.CollectionYear AS Jahr, A1_E.CollectionEndYear AS Jahr_bis, " + Connection.LetzterStatus + " AS Status " +
+                Connection.Funde() + "AND ISNULL(C0_S.DataWithholdingReason, '') = '' ORDER BY Taxon, TK25", dt, true);
             return dt;
         }
     }
