@@ -6,7 +6,7 @@ namespace DiversityWorkbench
 {
     public static class ExceptionHandling
     {
-        public static string ErrorLogFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
+        private static readonly string ErrorLogFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ErrorLog.txt");
 
         public static void WriteToErrorLogFile(Exception ex)
         {
