@@ -146,10 +146,11 @@ namespace BayernFlora
                 S.NameID = (int)R["NameID"];
                 S.AcceptedNameID = R["AcceptedNameID"].Equals(DBNull.Value) ? S.NameID : (int)R["AcceptedNameID"];
                 S.SubNameIDs = new List<int>();
-                foreach (DataRow Sub in TaxonList.Select("ParentNameID = " + S.NameID))
-                    S.SubNameIDs.Add((int)Sub["NameID"]);
                 Sippen.Add(S.NameID, S);
             }
+            foreach (DataRow R in TaxonList.Rows)
+                if (!R["ParentNameID"].Equals(DBNull.Value) && Sippen.ContainsKey((int)R["ParentNameID"]))
+                    Sippen[(int)R["ParentNameID"]].SubNameIDs.Add((int)R["NameID"]);
             return Sippen;
         }
 

@@ -27,14 +27,24 @@ namespace BayernFlora.Export
             dt.Columns.Add("Sippe");
             dt.Columns.Add("Funde", typeof(int));
             dt.Columns.Add("Letztes_Jahr", typeof(int));
+            Dictionary<string, int> NameIDs = new Dictionary<string, int>();
+            Dictionary<int, string> TaxonNames = new Dictionary<int, string>();
+            foreach (DataRow T in Taxa.Rows)
+            {
+                if (!NameIDs.ContainsKey(T["NameURI"].ToString()))
+                    NameIDs.Add(T["NameURI"].ToString(), (int)T["NameID"]);
+                TaxonNames.Add((int)T["NameID"], T["TaxonName"].ToString());
+            }
+            Dictionary<string, DataRow> Rows = new Dictionary<string, DataRow>();
             foreach (DataRow F in Finds.Rows)
             {
                 string Sippe = F["TaxonomicName"].ToString();
-                DataRow[] Name = Taxa.Select("NameURI = '" + F["NameURI"].ToString().Replace("'", "''") + "'");
-                if (Name.Length > 0)
-                    Sippe = Taxa.Select("NameID = " + Sippen[(int)Name[0]["NameID"]].AcceptedNameID)[0]["TaxonName"].ToString();
-                DataRow[] Row = dt.Select("Quadrant = '" + F["Quadrant"] + "' AND Sippe = '" + Sippe.Replace("'", "''") + "'");
-                DataRow R = Row.Length > 0 ? Row[0] : dt.Rows.Add(F["Quadrant"], Sippe, 0, DBNull.Value);
+                int NameID;
+                if (NameIDs.TryGetValue(F["NameURI"].ToString(), out NameID))
+                    Sippe = TaxonNames[Sippen[NameID].AcceptedNameID];
+                DataRow R;
+                if (!Rows.TryGetValue(F["Quadrant"] + "|" + Sippe, out R))
+                    Rows.Add(F["Quadrant"] + "|" + Sippe, R = dt.Rows.Add(F["Quadrant"], Sippe, 0, DBNull.Value));
                 R["Funde"] = (int)R["Funde"] + 1;
                 if (!F["Jahr"].Equals(DBNull.Value) && (R["Letztes_Jahr"].Equals(DBNull.Value) || (int)R["Letztes_Jahr"] < Convert.ToInt32(F["Jahr"])))
                     R["Letztes_Jahr"] = Convert.ToInt32(F["Jahr"]);
