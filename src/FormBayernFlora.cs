@@ -261,6 +261,10 @@ namespace BayernFlora
             collectionAgentTableAdapter.Fill(dataSetFund.CollectionAgent, UnitID);
             collectionEventLocalisationTableAdapter.Fill(dataSetFund.CollectionEventLocalisation, UnitID);
             collectionEventLocalisationToponymTableAdapter.Fill(dataSetFund.CollectionEventLocalisationToponym, UnitID);
+            // Mono keeps a bound control's last text when its list becomes empty; .NET Framework clears it
+            foreach (Control C in tableLayoutPanelDetails.Controls)
+                foreach (Binding B in C.DataBindings)
+                    if (((BindingSource)B.DataSource).Count == 0) C.Text = "";
             string Reason = dataSetFund.CollectionSpecimen.Rows.Count > 0 ? dataSetFund.CollectionSpecimen.Rows[0]["DataWithholdingReason"].ToString() : "";
             labelDataWithhold.Text = "Daten gesperrt: " + Reason;
             labelDataWithhold.Visible = Reason.Length > 0;

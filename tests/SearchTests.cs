@@ -85,6 +85,9 @@ namespace BayernFlora.Tests
                     Assert.False(Ui.Get<Label>(form, "labelDataWithhold").Visible);
                     Assert.True(Ui.Get<GroupBox>(form, "groupBoxNeueBestimmung").Enabled);
 
+                    Finds.Select(form, 5); // no toponym, reference or status: the previous find's texts go
+                    foreach (string Box in new[] { "textBoxToponym", "textBoxReference", "textBoxLastStatus", "textBoxAnmerkAktStatus" })
+                        Assert.Equal("", Ui.Get<TextBox>(form, Box).Text);
                     Finds.Select(form, 6);
                     Assert.Equal("Daten gesperrt: Fundort geschützt", Ui.Get<Label>(form, "labelDataWithhold").Text);
                     Assert.True(Ui.Get<Label>(form, "labelDataWithhold").Visible);

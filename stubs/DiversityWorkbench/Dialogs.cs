@@ -103,7 +103,7 @@ namespace DiversityWorkbench
     public class FormEditText : FormDialog
     {
         public FormEditText(string Title, string Text, bool ReadOnly)
-            : this(new TextBox { Text = Text, ReadOnly = ReadOnly, Multiline = true, ScrollBars = ScrollBars.Both, WordWrap = false }, Title) { }
+            : this(new TextBox { Text = Text, ReadOnly = ReadOnly, Multiline = true, ScrollBars = ScrollBars.Both }, Title) { }
 
         private FormEditText(TextBox TextBox, string Title) : base(Title, "", TextBox, false)
         {
