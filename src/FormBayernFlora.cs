@@ -265,6 +265,8 @@ namespace BayernFlora
             foreach (Control C in tableLayoutPanelDetails.Controls)
                 foreach (Binding B in C.DataBindings)
                     if (((BindingSource)B.DataSource).Count == 0) C.Text = "";
+            // Mono paints no link in a label taller than its text unless the text stands at the top
+            if (Type.GetType("Mono.Runtime") != null) linkLabelLinkToBiB.TextAlign = System.Drawing.ContentAlignment.TopLeft;
             string Reason = dataSetFund.CollectionSpecimen.Rows.Count > 0 ? dataSetFund.CollectionSpecimen.Rows[0]["DataWithholdingReason"].ToString() : "";
             labelDataWithhold.Text = "Daten gesperrt: " + Reason;
             labelDataWithhold.Visible = Reason.Length > 0;
