@@ -68,7 +68,7 @@ namespace BayernFlora.Tests
 
                     Finds.Select(form, 2, 5);
                     Ui.Raise(form, "buttonStatusNeuAlle_Click");
-                    Assert.Equal(new[] { "2", "2" }, Last("AnalysisNumber", "IdentificationUnitAnalysis", "AnalysisNumber", 2, 5));
+                    Assert.Equal(new[] { "2", "1" }, Last("AnalysisNumber", "IdentificationUnitAnalysis", "AnalysisNumber", 2, 5));
                     Assert.Equal(new[] { "E", "E" }, Last("AnalysisResult", "IdentificationUnitAnalysis", "AnalysisNumber", 2, 5));
                     Assert.Equal(new[] { "http://agents.example/Agents_BayernFlora/2" }, Last("ResponsibleAgentURI", "IdentificationUnitAnalysis", "AnalysisNumber", 5));
                 }

@@ -40,13 +40,13 @@ namespace BayernFlora.Tests
                     Finds.ChooseTaxon(form, "Pulsatilla v", "Pulsatilla vulgaris");
                     Finds.Search(form);
                     DataTable dt = Shown(form, "buttonExportSuche_Click");
-                    Assert.Equal(new[] { "1|Huber, Josef|Berger, Anna||Anemone pulsatilla|Pulsatilla vulgaris|+|48.1712",
-                        "1|Huber, Josef|Berger, Anna||Anemone pulsatilla|Pulsatilla vulgaris|+|48.1712",
-                        "2|Maier, Franz|||Anemone pulsatilla|Anemone pulsatilla|2|",
-                        "5|Maier, Franz|||Gentiana verna|Pulsatilla vulgaris||",
-                        "6|Berger, Anna|||Pulsatilla vulgaris|Pulsatilla vulgaris|3|",
-                        "8|Wagner, Eva|Huber, Josef|Berger, Anna|Pulsatilla vulgaris subsp. vulgaris|Pulsatilla vulgaris subsp. vulgaris|Z|" },
-                        Rows(dt, "IdentificationUnitID", "Finder1", "Finder2", "Finder3", "Erste Bestimmung", "Letzte Bestimmung", "Aktueller Status", "Lat"));
+                    Assert.Equal(new[] { "1|Huber, Josef|Berger, Anna||Anemone pulsatilla|Pulsatilla vulgaris|expert assignment|+|48.1712",
+                        "1|Huber, Josef|Berger, Anna||Anemone pulsatilla|Pulsatilla vulgaris|expert assignment|+|48.1712",
+                        "2|Maier, Franz|||Anemone pulsatilla|Anemone pulsatilla|determination|2|",
+                        "5|Maier, Franz|||Gentiana verna|Pulsatilla vulgaris|expert assignment||",
+                        "6|Berger, Anna|||Pulsatilla vulgaris|Pulsatilla vulgaris|determination|3|",
+                        "8|Wagner, Eva|Huber, Josef|Berger, Anna|Pulsatilla vulgaris subsp. vulgaris|Pulsatilla vulgaris subsp. vulgaris|determination|Z|" },
+                        Rows(dt, "IdentificationUnitID", "Finder1", "Finder2", "Finder3", "Erste Bestimmung", "Letzte Bestimmung", "Bestimmungskategorie", "Aktueller Status", "Lat"));
                     Assert.Equal(new[] { "Flora von Garching (2020)", "Berichte der Bayerischen Botanischen Gesellschaft 90" }, Rows(dt, "Literatur").Take(2).OrderByDescending(t => t));
                 }
             });

@@ -29,8 +29,8 @@ namespace BayernFlora.Tests
                         DataRow garching = objects.Single(o => (string)o["Fundort"] == "Garchinger Heide");
                         Assert.InRange((double)garching["Latitude"], 48.15, 48.2);
                         Assert.InRange((double)garching["Longitude"], 11.5834, 11.6666);
-                        Assert.Equal(new object[] { "FilledCircle", "Red", "Pulsatilla vulgaris" },
-                            new[] { garching["Symbol"], garching["Color"], garching["Letzte Bestimmung des Taxon"] });
+                        Assert.Equal(new object[] { "FilledCircle", "Red", "Pulsatilla vulgaris", "Huber, Josef" },
+                            new[] { garching["Symbol"], garching["Color"], garching["Letzte Bestimmung des Taxon"], garching["Kartierer"] });
                         DataRow freising = objects.Single(o => (string)o["Fundort"] == "Isarauen bei Freising");
                         Assert.InRange((double)freising["Latitude"], 48.1, 48.15);
                         Assert.InRange((double)freising["Longitude"], 11.5, 11.5833);
