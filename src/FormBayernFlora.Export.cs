@@ -80,11 +80,11 @@ namespace BayernFlora
                     Exe = Path + "\\DiversityCollection.exe";
                 }
             }
-            FileInfo ExeProjectManagement = Exe.Length > 0 ? new FileInfo(Exe) : null;
-            if (ExeProjectManagement != null && ExeProjectManagement.Exists)
+            FileInfo ExeDiversityCollection = Exe.Length > 0 ? new FileInfo(Exe) : null;
+            if (ExeDiversityCollection != null && ExeDiversityCollection.Exists)
             {
                 string Arguments = "singleUnit " + DiversityWorkbench.Settings.DatabaseServer + " 5432 " + Connection.Database() + " " + this.dataSetFund.Identification.Rows[0]["CollectionSpecimenID"].ToString() + " " + this.dataSetFund.Identification.Rows[0]["IdentificationUnitID"].ToString();
-                using (Process pDC = Process.Start(ExeProjectManagement.FullName, Arguments)) { }
+                using (Process pDC = Process.Start(ExeDiversityCollection.FullName, Arguments)) { }
             }
             else 
             {

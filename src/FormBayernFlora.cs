@@ -437,11 +437,11 @@ namespace BayernFlora
             string AgentURI = "";
             if (this.comboBoxStatusNeuResponsible.DataSource != null && this.comboBoxStatusNeuResponsible.SelectedItem != null)
             {
-                DataRowView Rr = (DataRowView)this.comboBoxStatusNeuResponsible.SelectedItem;
-                if (Rr[0].ToString().Length > 0)
+                DataRowView Responsible = (DataRowView)this.comboBoxStatusNeuResponsible.SelectedItem;
+                if (Responsible[0].ToString().Length > 0)
                 {
-                    User = Rr[0].ToString().Replace("'", "''");
-                    AgentURI = Rr[1].ToString().Replace("'", "''");
+                    User = Responsible[0].ToString().Replace("'", "''");
+                    AgentURI = Responsible[1].ToString().Replace("'", "''");
                 }
             }
 
@@ -530,11 +530,11 @@ namespace BayernFlora
             _DtMap = new DataTable();
 
             string Taxa = "";
-            foreach (string TaxonName in _TaxaURIs)
+            foreach (string NameURI in _TaxaURIs)
             {
                 if (Taxa.Length > 0)
                     Taxa += ", ";
-                Taxa += "'" + TaxonName.Replace("'", "''") + "'";
+                Taxa += "'" + NameURI.Replace("'", "''") + "'";
             }
             string Query = "SELECT  DISTINCT " +
                 "cast(cast(case when [A1_E].[CollectionEndYear] is null then [A1_E].[CollectionYear] else " +
